@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CRAXDRT;
-using GTRozszerzenie;
 using Xunit;
 
 namespace GTRozszerzenie.Tests
@@ -196,11 +195,11 @@ namespace GTRozszerzenie.Tests
         private string Otworz(string sciezka, bool blad = false)
         {
             string komunikat = null;
-            Action<Form> odpowiedz = okno => komunikat = Odpowiedz(okno);
             // The dialog would else start in the last folder it saw, which an earlier test has
             // deleted; there Mono's dialog does not take a typed path.
             Pole<OpenFileDialog>("openFileDialog").InitialDirectory = _katalog;
-            Kliknij("btnWzorzecPlik", blad ? new[] { okno => Zatwierdz(okno, sciezka), odpowiedz } : new Action<Form>[] { okno => Zatwierdz(okno, sciezka) });
+            Action<Form> otworz = okno => Zatwierdz(okno, sciezka);
+            Kliknij("btnWzorzecPlik", blad ? new[] { otworz, okno => komunikat = Odpowiedz(okno) } : new[] { otworz });
             return komunikat;
         }
 
