@@ -37,7 +37,7 @@ namespace GTRozszerzenie
             this.contextMenuStripKolorNowy = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.menuItemKolorWhite = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemKolorWhiteSmoke = new System.Windows.Forms.ToolStripMenuItem();
-            this.enuItemKolorGainsboro = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuItemKolorGainsboro = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemKolorLightGray = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemKolorSilver = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
@@ -239,7 +239,7 @@ namespace GTRozszerzenie
             this.contextMenuStripKolorNowy.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuItemKolorWhite,
             this.menuItemKolorWhiteSmoke,
-            this.enuItemKolorGainsboro,
+            this.menuItemKolorGainsboro,
             this.menuItemKolorLightGray,
             this.menuItemKolorSilver,
             this.toolStripMenuItem1,
@@ -262,12 +262,12 @@ namespace GTRozszerzenie
             this.menuItemKolorWhiteSmoke.Text = "WhiteSmoke";
             this.menuItemKolorWhiteSmoke.Click += new System.EventHandler(this.menuItemKolorWhiteSmoke_Click);
             // 
-            // enuItemKolorGainsboro
+            // menuItemKolorGainsboro
             // 
-            this.enuItemKolorGainsboro.Name = "enuItemKolorGainsboro";
-            this.enuItemKolorGainsboro.Size = new System.Drawing.Size(216, 22);
-            this.enuItemKolorGainsboro.Text = "Gainsboro (domyślny)";
-            this.enuItemKolorGainsboro.Click += new System.EventHandler(this.menuItemKolorGainsboro_Click);
+            this.menuItemKolorGainsboro.Name = "menuItemKolorGainsboro";
+            this.menuItemKolorGainsboro.Size = new System.Drawing.Size(216, 22);
+            this.menuItemKolorGainsboro.Text = "Gainsboro (domyślny)";
+            this.menuItemKolorGainsboro.Click += new System.EventHandler(this.menuItemKolorGainsboro_Click);
             // 
             // menuItemKolorLightGray
             // 
@@ -342,7 +342,7 @@ namespace GTRozszerzenie
         private System.Windows.Forms.ToolStripMenuItem menuItemKolorWhite;
         private System.Windows.Forms.ToolStripMenuItem menuItemKolorSilver;
         private System.Windows.Forms.ToolStripMenuItem menuItemKolorLightGray;
-        private System.Windows.Forms.ToolStripMenuItem enuItemKolorGainsboro;
+        private System.Windows.Forms.ToolStripMenuItem menuItemKolorGainsboro;
         private System.Windows.Forms.ToolStripMenuItem menuItemKolorWhiteSmoke;
         private System.Windows.Forms.Label labelKolorAktualny;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
