@@ -244,9 +244,9 @@ namespace GTRozszerzenie
             this.menuItemKolorSilver,
             this.toolStripMenuItem1,
             this.menuItemKolorAktualny});
-            this.contextMenuStripKolorNowy.Name = "contextMenuStripNowyKolor";
+            this.contextMenuStripKolorNowy.Name = "contextMenuStripKolorNowy";
             this.contextMenuStripKolorNowy.Size = new System.Drawing.Size(217, 142);
-            this.contextMenuStripKolorNowy.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStripNowyKolor_Opening);
+            this.contextMenuStripKolorNowy.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStripKolorNowy_Opening);
             // 
             // menuItemKolorWhite
             // 

@@ -166,7 +166,7 @@ namespace GTRozszerzenie
             contextMenuStripKolorNowy.Show(control, 0, control.Height);
         }
 
-        private void contextMenuStripNowyKolor_Opening(object sender, CancelEventArgs e)
+        private void contextMenuStripKolorNowy_Opening(object sender, CancelEventArgs e)
         {
             // The text box only ever holds a colour's R value (0-255), so the parse succeeds.
             int iRGB = int.Parse(textBoxKolorAktualny.Text);
