@@ -170,13 +170,13 @@ namespace GTRozszerzenie
         {
             // The text box only ever holds a colour's R value (0-255), so the parse succeeds.
             int iRGB = int.Parse(textBoxKolorAktualny.Text);
-            Color MyColor = Color.FromArgb(iRGB, iRGB, iRGB);
+            Color kolorAktualny = Color.FromArgb(iRGB, iRGB, iRGB);
             string nazwa = null;
 			foreach (Color webColor in GetWebColors())
 			{
 				// Compare with ToArgb because Color equality also compares the name. A grey built
 				// from FromArgb would never equal a named known colour.
-				if (MyColor.ToArgb() == webColor.ToArgb())
+				if (kolorAktualny.ToArgb() == webColor.ToArgb())
 				{
 					nazwa = webColor.Name;
 					break;
