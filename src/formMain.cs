@@ -96,9 +96,7 @@ namespace GTRozszerzenie
                         // never collected. All subreport objects end up in the one flat list.
                         if (reportObject.Kind == CRObjectKind.crSubreportObject)
                         {
-                            SubreportObject subreportObject = (SubreportObject)reportObject;
-                            Report subreport = subreportObject.OpenSubreport();
-                            UsunCieniowanie(subreport);
+                            UsunCieniowanie(((SubreportObject)reportObject).OpenSubreport());
                         }
                         else if (reportObject.BackColor != crNoColor)
                         {
